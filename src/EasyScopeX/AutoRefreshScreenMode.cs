@@ -1,0 +1,12 @@
+namespace EasyScopeX
+{
+	/// <summary>
+	/// How often the screenshot is refreshed automatically.
+	/// </summary>
+	public enum AutoRefreshScreenMode
+	{
+		None,
+		PerCmd,
+		Interval
+	}
+}
