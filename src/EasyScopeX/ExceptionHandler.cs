@@ -88,7 +88,7 @@ namespace EasyScopeX
         /// </summary>
         public static void DisplayException(Scope.VPanelCmdModel m)
         {
-            if(m.Type == Scope.CmdType.Get)
+            if(m.Type == Scope.VPanelActionType.Capture)
             {
                 DisplayException("Failed to capture!");
             }

@@ -1,7 +1,6 @@
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 
-using EasyScopeX.V;
 
 namespace EasyScopeX
 {

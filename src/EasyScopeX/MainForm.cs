@@ -16,6 +16,240 @@ namespace EasyScopeX
 {
     public partial class MainForm : Office2007RibbonForm, IMainView
     {
+        private ScopeService m_service;
+
+        /// <summary>
+        /// Builds the window, wires the ribbon, then starts the service with this form's views;
+        /// Start needs every view set first. Closing the form stops the service and the scope.
+        /// </summary>
+        public MainForm()
+        {
+            InitializeComponent();
+            InitWaveform();
+            InitScpCfg();
+            InitDevice();
+            InitSendCmd();
+            InitCapture();
+            InitLanguageHelp();
+            ExceptionHandler.RegisterShowMsgMethod(ShowMsg);
+
+            ProgressBarProxy progress = new ProgressBarProxy(this, itemProgressBar, labelStatus);
+            m_service = new ScopeService
+            {
+                Main = this,
+                Progress = progress,
+                ScpExplorer = scopeExplorerCtrl1,
+                Screen = sdsScreenCtrl1,
+                Graph = wGraphCtrl,
+                ScpProperty = scopePropertyCtrl1,
+                CmdSender = sendCmdCtrl1
+            };
+            m_service.Start();
+
+            this.FormClosing += delegate(object sender, FormClosingEventArgs args)
+            {
+                m_service.Close();
+                progress.Close();
+                if (m_service.CurrentScope != null)
+                {
+                    m_service.CurrentScope.Close();
+                }
+            };
+        }
+
+        /// <summary>
+        /// Wires the Scope tab; connect, disconnect and remove act on the explorer's selection,
+        /// which the service reads itself.
+        /// </summary>
+        private void InitDevice()
+        {
+            addDeviceBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (AddDeviceEventHandler != null)
+                {
+                    AddDeviceEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            connectDeviceBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (ConnectDeviceEventHandler != null)
+                {
+                    ConnectDeviceEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            disconnectDeviceBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (DisconnectDeviceEventHandler != null)
+                {
+                    DisconnectDeviceEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            removeDeviceBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (RemoveDeviceEventHandler != null)
+                {
+                    RemoveDeviceEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            virtualPanelBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (OpenVirtualPanelEventHandler != null)
+                {
+                    OpenVirtualPanelEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            scpExplorerBtn.Click += delegate(object sender, EventArgs args)
+            {
+                scpExplorerBar.Visible = true;
+                scpExplorerBar.AutoHide = false;
+            };
+        }
+
+        /// <summary>
+        /// Wires the Send Commands tab: the two encoding items act as a pair, and a preset command
+        /// is handed to the command view as text.
+        /// </summary>
+        private void InitSendCmd()
+        {
+            sendCmdAsciiEncodeRb.Click += delegate(object sender, EventArgs args)
+            {
+                sendCmdAsciiEncodeRb.Checked = true;
+                sendCmdHexEncodeRb.Checked = false;
+                if (SendCmdEncodingChangeEventHandler != null)
+                {
+                    SendCmdEncodingChangeEventHandler("ASCII", EventArgs.Empty);
+                }
+            };
+
+            sendCmdHexEncodeRb.Click += delegate(object sender, EventArgs args)
+            {
+                sendCmdHexEncodeRb.Checked = true;
+                sendCmdAsciiEncodeRb.Checked = false;
+                if (SendCmdEncodingChangeEventHandler != null)
+                {
+                    SendCmdEncodingChangeEventHandler("HEX", EventArgs.Empty);
+                }
+            };
+
+            scpiCmdCB.SelectedIndexChanged += delegate(object sender, EventArgs args)
+            {
+                if (scpiCmdCB.SelectedIndex >= 0 && SetCmdEventHandler != null)
+                {
+                    SetCmdEventHandler(scpiCmdCB.Items[scpiCmdCB.SelectedIndex].ToString(), EventArgs.Empty);
+                }
+            };
+        }
+
+        /// <summary>
+        /// Wires the Screen Capture tab. The interval items "1/2/5/10 Second" are sent as seconds.
+        /// </summary>
+        private void InitCapture()
+        {
+            screenRefreshBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (RefreshScreenEventHandler != null)
+                {
+                    RefreshScreenEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            autoCaptureStartStopBtn.Click += delegate(object sender, EventArgs args)
+            {
+                // Re-enabled by ChangeTaskStatus, as for the waveform's start/stop button.
+                autoCaptureStartStopBtn.Enabled = false;
+                if (AutoCaptureStartEventHandler != null)
+                {
+                    AutoCaptureStartEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            captureIntervalCB.Items.AddRange(new object[] { comboItem14, comboItem15, comboItem16, comboItem17 });
+            captureIntervalCB.SelectedIndexChanged += delegate(object sender, EventArgs args)
+            {
+                if (captureIntervalCB.SelectedIndex >= 0 && SetAutoCaptureIntervalEventHandler != null)
+                {
+                    string text = captureIntervalCB.Items[captureIntervalCB.SelectedIndex].ToString();
+                    SetAutoCaptureIntervalEventHandler(double.Parse(text.Split(' ')[0]), EventArgs.Empty);
+                }
+            };
+
+            saveCaptureBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (SaveScreenEventHandler != null)
+                {
+                    SaveScreenEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            copyCaptureBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (CopyScreenEventHandler != null)
+                {
+                    CopyScreenEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            printPreviewCaptureBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (PrintPreviewScreenEventHandler != null)
+                {
+                    PrintPreviewScreenEventHandler(null, EventArgs.Empty);
+                }
+            };
+
+            printCaptureBtn.Click += delegate(object sender, EventArgs args)
+            {
+                if (PrintScreenEventHandler != null)
+                {
+                    PrintScreenEventHandler(null, EventArgs.Empty);
+                }
+            };
+        }
+
+        /// <summary>
+        /// Language lists MyResManager.LanguageDict and saves the choice, which MyResManager.Init
+        /// applies at the next start. About and Help show plain message boxes.
+        /// </summary>
+        private void InitLanguageHelp()
+        {
+            localizeBtn.Click += delegate(object sender, EventArgs args)
+            {
+                ContextMenuStrip menu = new ContextMenuStrip();
+                foreach (KeyValuePair<string, string> language in MyResManager.LanguageDict)
+                {
+                    ToolStripMenuItem item = new ToolStripMenuItem(language.Value);
+                    item.Checked = language.Key == AppSettings<MySetting>.CacheSetting.CultureInfo;
+                    item.Click += delegate(object s, EventArgs a)
+                    {
+                        AppSettings<MySetting>.CacheSetting.CultureInfo = language.Key;
+                        AppSettings<MySetting>.CacheSetting.Save();
+                        MessageBox.Show(MyResManager.GetString("MainForm", "The language will change after the program restarts."));
+                    };
+                    menu.Items.Add(item);
+                }
+                menu.Show(Cursor.Position);
+            };
+
+            aboutBtn.Click += delegate(object sender, EventArgs args)
+            {
+                MessageBox.Show(Application.ProductName + " " + Application.ProductVersion, aboutBtn.Text);
+            };
+
+            helpBtn.Click += delegate(object sender, EventArgs args)
+            {
+                MessageBox.Show(
+                    "Scope: add a scope (USBTMC, VXI-11 or RS232), connect, disconnect or remove it, and open its virtual panel.\n" +
+                    "Send Commands: type commands, one per line, and press Enter; replies show as ASCII or HEX.\n" +
+                    "Waveform: pick channels and refresh; zoom, pan and cursors on the graph; save, print or clear.\n" +
+                    "Screen Capture: capture the scope's screen once or automatically; save, copy or print it.\n" +
+                    "Scope Configuration: download the scope's setup to a .lss file or upload one.", helpBtn.Text);
+            };
+        }
 
         /// <summary>
         /// Wires the waveform ribbon controls to the view events and sets their starting state. It

@@ -73,7 +73,7 @@ namespace EasyScopeX
             {
                 try
                 {
-                    return resourceManager.GetString(key);
+                    return resourceManager.GetString(key) ?? key;
                 }
                 catch (Exception)
                 {

@@ -1,7 +1,5 @@
 using NationalInstruments.VisaNS;
 using Newtonsoft.Json;
-using PlcCodeAssistant;
-using SIAutomationCls;
 using System;
 using System.Collections.Generic;
 using System.IO.Ports;

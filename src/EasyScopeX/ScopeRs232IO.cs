@@ -5,7 +5,7 @@
  * waiting on the reply: 400 ms after Write(string), 500 ms between the write and read of a query,
  * and 500 ms after every chunk in the byte readers. Timeout overloads set ReadTimeout or
  * WriteTimeout for the call, and ResetTimeOut puts both back to the stored default. Failures and
- * empty replies surface as JaltazaScpException.
+ * empty replies surface as SgltScpException.
  */
 using System;
 using System.Collections.Generic;
@@ -77,7 +77,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Write failed!");
+                throw new SgltScpException("Write failed!");
             }
         }
 
@@ -92,7 +92,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Write failed!");
+                throw new SgltScpException("Write failed!");
             }
         }
 
@@ -104,7 +104,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Write failed!");
+                throw new SgltScpException("Write failed!");
             }
         }
 
@@ -118,7 +118,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Write failed!");
+                throw new SgltScpException("Write failed!");
             }
         }
 
@@ -133,12 +133,12 @@ namespace EasyScopeX
                 result = Session.ReadExisting();
                 if (result == "")
                 {
-                    throw new JaltazaScpException("Read failed!");
+                    throw new SgltScpException("Read failed!");
                 }
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -153,12 +153,12 @@ namespace EasyScopeX
                 ResetTimeOut();
                 if (result == "")
                 {
-                    throw new JaltazaScpException("Read failed!");
+                    throw new SgltScpException("Read failed!");
                 }
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -192,7 +192,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -220,7 +220,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -252,7 +252,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -272,12 +272,12 @@ namespace EasyScopeX
                 // failed!".
                 if(result == "")
                 {
-                    throw new JaltazaScpException("Query failed!");
+                    throw new SgltScpException("Query failed!");
                 }
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Query failed!");
+                throw new SgltScpException("Query failed!");
             }
             return result;
         }
@@ -298,12 +298,12 @@ namespace EasyScopeX
                 ResetTimeOut();
                 if (result == "")
                 {
-                    throw new JaltazaScpException("Query failed!");
+                    throw new SgltScpException("Query failed!");
                 }
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Query failed!");
+                throw new SgltScpException("Query failed!");
             }
             return result;
         }

@@ -30,9 +30,9 @@ namespace EasyScopeX
         #endregion
 
         #region 示波器
-        private Dictionary<String, JaltazaScope> m_scopeDict = new Dictionary<string, JaltazaScope>();
-        private List<JaltazaScope> m_scopeList = new List<JaltazaScope>();
-        public JaltazaScope CurrentScope = null;
+        private Dictionary<String, SgltScope> m_scopeDict = new Dictionary<string, SgltScope>();
+        private List<SgltScope> m_scopeList = new List<SgltScope>();
+        public SgltScope CurrentScope = null;
         #endregion
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace EasyScopeX
         /// <summary>
         /// A duplicate Id is ignored, so the dictionary and the list always hold the same scopes.
         /// </summary>
-        public void AddScope(JaltazaScope scp)
+        public void AddScope(SgltScope scp)
         {
             if (!m_scopeDict.ContainsKey(scp.Id))
             {
@@ -71,7 +71,7 @@ namespace EasyScopeX
         /// <summary>
         /// It returns null for a null or unknown id instead of throwing.
         /// </summary>
-        public JaltazaScope GetScope(string id)
+        public SgltScope GetScope(string id)
         {
             if (id != null && m_scopeDict.ContainsKey(id))
             {
@@ -294,7 +294,7 @@ namespace EasyScopeX
                 if (id == null)
                     return;
 
-                JaltazaScope scope = GetScope(id);
+                SgltScope scope = GetScope(id);
                 // The current scope is closed first so no queued task uses a scope that has been
                 // removed.
                 if (scope == this.CurrentScope)
@@ -315,7 +315,7 @@ namespace EasyScopeX
 
                 // Only the current scope is closed here, because at most one scope is connected at
                 // a time.
-                JaltazaScope scope = GetScope(id);
+                SgltScope scope = GetScope(id);
                 if (scope == this.CurrentScope)
                 {
                     //清除当前设备
@@ -344,7 +344,7 @@ namespace EasyScopeX
         public void ConnectDevice(string id)
         {
             if (id == null) return;
-            JaltazaScope scope = GetScope(id);
+            SgltScope scope = GetScope(id);
             if (scope != null && !scope.IsConnected)
             {
                 if (scope.Protocol == ScpProtocol.USBTMC || scope.Protocol == ScpProtocol.VXI11)
@@ -357,7 +357,8 @@ namespace EasyScopeX
                     }
                     catch (Exception e)
                     {
-                        scope.Close();
+                        // Only a scope whose new IO got connected has anything to close.
+                        if (scope.IsConnected) scope.Close();
                         Trace.WriteLine(e.Message);
                         ExceptionHandler.DisplayException("Failed to connect to the device");
                     }
@@ -387,7 +388,8 @@ namespace EasyScopeX
                     }
                     catch (Exception e)
                     {
-                        scope.Close();
+                        // Only a scope whose new IO got connected has anything to close.
+                        if (scope.IsConnected) scope.Close();
                         Trace.WriteLine(e.Message);
                         ExceptionHandler.DisplayException("Failed to connect to the device");
                     }
@@ -884,7 +886,7 @@ namespace EasyScopeX
         /// <param name="cmd"></param>
         private void ExcuteCmd(String cmd)
         {
-            JaltazaScope scope = this.CurrentScope;
+            SgltScope scope = this.CurrentScope;
             if (scope != null && scope.IsConnected)
             {
                 Progress.StartTask(ScpTaskStatus.ReadWriteCmd);
@@ -949,7 +951,7 @@ namespace EasyScopeX
         /// </summary>
         private void SaveFrames()
         {
-            JaltazaScope scp = this.CurrentScope;
+            SgltScope scp = this.CurrentScope;
             if (scp != null && scp.IsConnected)
             {
                 if (!scp.IsSupportSaveFrame())
@@ -972,7 +974,7 @@ namespace EasyScopeX
         /// <param name="model"></param>
         private void SaveFrames(SaveWaveformFramesModel model)
         {
-            JaltazaScope scp = this.CurrentScope;
+            SgltScope scp = this.CurrentScope;
             if (scp == null || !scp.IsConnected)
             {
                 return;
@@ -1069,7 +1071,7 @@ namespace EasyScopeX
         /// <param name="fileName"></param>
         private void DownloadScpCfg(String fileName)
         {
-            JaltazaScope scp = this.CurrentScope;
+            SgltScope scp = this.CurrentScope;
             if (scp != null && scp.IsConnected)
             {
                 Progress.StartTask(ScpTaskStatus.DownLoadCfg);
@@ -1098,7 +1100,7 @@ namespace EasyScopeX
         /// <param name="bytes"></param>
         private void UploadScpCfg(byte[] bytes)
         {
-            JaltazaScope scp = this.CurrentScope;
+            SgltScope scp = this.CurrentScope;
             if (scp != null && scp.IsConnected)
             {
                 Progress.StartTask(ScpTaskStatus.UploadCfg);
@@ -1127,7 +1129,7 @@ namespace EasyScopeX
         /// </summary>
         private void RefreshScreen()
         {
-            JaltazaScope scp = this.CurrentScope;
+            SgltScope scp = this.CurrentScope;
             if (scp != null && scp.IsConnected)
             {
                 if (!m_bAutoCapturing)
@@ -1169,7 +1171,7 @@ namespace EasyScopeX
         /// </summary>
         private void RefreshWaveform()
         {
-            JaltazaScope scp = this.CurrentScope;
+            SgltScope scp = this.CurrentScope;
             if (scp != null && scp.IsConnected)
             {
                 if (!m_bAutoWaveformRefreshing)
@@ -1211,7 +1213,7 @@ namespace EasyScopeX
         /// <param name="ch">刷新通道</param>
         private void RefreshWaveform(ScpCh ch)
         {
-            JaltazaScope scp = this.CurrentScope;
+            SgltScope scp = this.CurrentScope;
             if (scp != null && scp.IsConnected)
             {
                 Progress.StartTask(ScpTaskStatus.RefreshWaveform);
@@ -1273,7 +1275,7 @@ namespace EasyScopeX
         /// <param name="id"></param>
         private void ChangeCurrentScope(String id)
         {
-            JaltazaScope scp = GetScope(id);
+            SgltScope scp = GetScope(id);
             // Selecting the scope that is already current does nothing, so its views are not
             // cleared.
             if (this.CurrentScope != scp)
@@ -1295,11 +1297,11 @@ namespace EasyScopeX
         /// </summary>
         public void AddDevice(String address)
         {
-            JaltazaScope scope = null;
+            SgltScope scope = null;
             try
             {
                 MessageBasedSession session = (MessageBasedSession)ResourceManager.GetLocalManager().Open(address);
-                scope = new JaltazaScope();
+                scope = new SgltScope();
                 scope.Connect(new ScopeVisaIO(session, address));
             }
             catch (Exception e)
@@ -1329,7 +1331,7 @@ namespace EasyScopeX
 
         public void AddDevice(String comportname, int baudRate, int serialParity,int databit,int stopbit)
         {
-            JaltazaScope scope = null;
+            SgltScope scope = null;
             try
             {
                 SerialPort sp = new SerialPort(comportname, baudRate, Parity.None, databit, StopBits.One);
@@ -1339,7 +1341,7 @@ namespace EasyScopeX
                 sp.Open();
                 sp.DiscardInBuffer();
 
-                scope = new JaltazaScope();
+                scope = new SgltScope();
                 // It is stored in the pipe-separated form that ConnectDevice parses when it
                 // reconnects.
                 scope.Rs232ConnectInfo = comportname + "|"+baudRate+"|"+serialParity+"|"+databit + "|" + stopbit;
@@ -1375,7 +1377,7 @@ namespace EasyScopeX
         /// </summary>
         public void ShowVirtualPanel()
         {
-            JaltazaScope scp = this.CurrentScope;
+            SgltScope scp = this.CurrentScope;
             if (scp != null)
             {
                 CloseTask();

@@ -3,7 +3,7 @@
  * message-based session. Every text command is upper-cased and ended with a newline before it is
  * written. The overloads that take a timeout set the session timeout for that call, then call
  * ResetTimeOut to return to the default stored by SetDefaultTimeOut. Any failure from the session
- * is rethrown as JaltazaScpException with a fixed message. After Close the object can't be used
+ * is rethrown as SgltScpException with a fixed message. After Close the object can't be used
  * again because Session is null.
  */
 using System;
@@ -59,7 +59,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Write failed!");
+                throw new SgltScpException("Write failed!");
             }
         }
 
@@ -76,7 +76,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Write failed!");
+                throw new SgltScpException("Write failed!");
             }
         }
 
@@ -90,7 +90,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Write failed!");
+                throw new SgltScpException("Write failed!");
             }
         }
 
@@ -104,7 +104,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Write failed!");
+                throw new SgltScpException("Write failed!");
             }
         }
 
@@ -119,7 +119,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -135,7 +135,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -149,7 +149,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -164,7 +164,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -180,7 +180,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Read failed!");
+                throw new SgltScpException("Read failed!");
             }
             return result;
         }
@@ -198,7 +198,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Query failed!");
+                throw new SgltScpException("Query failed!");
             }
             return result;
         }
@@ -216,7 +216,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
-                throw new JaltazaScpException("Query failed!");
+                throw new SgltScpException("Query failed!");
             }
             return result;
         }

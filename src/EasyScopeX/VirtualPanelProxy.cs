@@ -5,7 +5,7 @@
  */
 using DevComponents.DotNetBar;
 using EasyScopeX.Scope;
-using JaltazaKnob;
+using SgltKnob;
 using System;
 using System.Windows.Forms;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using EasyScopeX.Helpers;
 using EasyScopeX.Scope;
-using EasyScopeX.Scope.SdsSeries;
 
 namespace EasyScopeX
 {

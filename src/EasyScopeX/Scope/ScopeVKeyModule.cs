@@ -16,7 +16,7 @@ namespace EasyScopeX.Scope
 
         public Dictionary<string, VKeyModel> VKeyDict { get; set; }
 
-        public ScopeVKeyModule(JaltazaScope scp) : base(scp)
+        public ScopeVKeyModule(SgltScope scp) : base(scp)
         {
             IsInit = false;
         }
@@ -166,11 +166,11 @@ namespace EasyScopeX.Scope
             {
                 return new VPanelCmdModel();
             }
-            // A button push carries Step 0 and a knob push Step 1.
+            // A button push carries Step 1 and a knob push Step 0.
             return new VPanelCmdModel()
             {
                 KeyId = Id,
-                Step = Type == VKeyType.Button ? 0 : 1,
+                Step = Type == VKeyType.Button ? 1 : 0,
                 Type = Type == VKeyType.Button ? VPanelActionType.ButtonPush : VPanelActionType.KnobPush,
             };
         }
@@ -198,20 +198,14 @@ namespace EasyScopeX.Scope
         }
 
         /// <summary>
-        /// None gives an empty string, so an unset key sends nothing. A button push gives one fixed
-        /// command without KeyId or Step, while knob push and rotate send the key id and step, e.g.
-        /// a combined Step of 2 after two turns.
+        /// None gives an empty string, so an unset key sends nothing. Button push, knob push and
+        /// rotate send the key id and step, e.g. a combined Step of 2 after two turns.
         /// </summary>
         public string ToScpi()
         {
             if(Type == VPanelActionType.None)
             {
                 return "";
-            }
-
-            if (Type == VPanelActionType.ButtonPush)
-            {
-                return $"SCDP";
             }
 
             return $"$$SY_FP {KeyId},{Step}";
