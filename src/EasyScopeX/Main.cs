@@ -18,7 +18,11 @@ namespace EasyScopeX
         /// <summary>
         /// Fallback when the model string is not recognised.
         /// </summary>
-        UNKNOWN
+        UNKNOWN,
+        /// <summary>
+        /// Read by the waveform start-time rule; CheckScpType never returns it.
+        /// </summary>
+        SDS1000A_V3
     }
     /// <summary>
     /// 示波器通道枚举

@@ -19,9 +19,13 @@ namespace EasyScopeX
         public bool Valid { get; set; }
         public WaveformGraphDataModel Model { get; set; }
         public bool Enable { get; set; }
+        /// <summary>
+        /// Rows from Start to End inclusive, every Step samples; for example, 0 to 9 with step 4
+        /// gives 3 rows (samples 0, 4 and 8).
+        /// </summary>
         public int SaveTotal
         {
-            get { return (End - Start + 1) / Step; }
+            get { return (End - Start) / Step + 1; }
         }
         public int Start { get; set; }
         public int End { get; set; }

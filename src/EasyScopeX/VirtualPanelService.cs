@@ -82,6 +82,8 @@ namespace EasyScopeX
         /// 自动刷新模式
         /// </summary>
         private AutoRefreshScreenMode m_autoRefreshMode;
+        // The last mode other than None, which turning auto refresh back on resumes.
+        private AutoRefreshScreenMode m_lastAutoRefreshMode = AutoRefreshScreenMode.PerCmd;
         private int m_autoRefreshInterval;
 
         private object m_lock=new object();
@@ -189,7 +191,7 @@ namespace EasyScopeX
                 perCmdMenConfig.Name = "Per Command";
                 perCmdMenConfig.Text = MyResManager.GetString("VirtualPanel", "Per Command");
                 perCmdMenConfig.Enabled = !(m_autoRefreshMode==AutoRefreshScreenMode.None);
-                perCmdMenConfig.Checked = m_autoRefreshMode == AutoRefreshScreenMode.PerCmd;
+                perCmdMenConfig.Checked = m_lastAutoRefreshMode == AutoRefreshScreenMode.PerCmd;
                 perCmdMenConfig.Click += new EventHandler(AutoRefreshMenuOnClick);
                 autoRefreshMenu.DropDown.Items.Add(perCmdMenConfig);
 
@@ -203,7 +205,7 @@ namespace EasyScopeX
                     // The Tag holds the interval in milliseconds and is unboxed as int on click.
                     intervalMenu.Tag = value;
                     intervalMenu.Enabled = !(m_autoRefreshMode == AutoRefreshScreenMode.None);
-                    intervalMenu.Checked = m_autoRefreshMode == AutoRefreshScreenMode.Interval && m_autoRefreshInterval==value;
+                    intervalMenu.Checked = m_lastAutoRefreshMode == AutoRefreshScreenMode.Interval && m_autoRefreshInterval==value;
                     intervalMenu.Click += new EventHandler(AutoRefreshMenuOnClick);
                     autoRefreshMenu.DropDown.Items.Add(intervalMenu);
                 }
@@ -268,6 +270,7 @@ namespace EasyScopeX
             // capture after the switch.
             m_timer.Stop();
             m_autoRefreshMode = mode;
+            if (mode != AutoRefreshScreenMode.None) m_lastAutoRefreshMode = mode;
             if (mode == AutoRefreshScreenMode.Interval)
             {
                 m_autoRefreshInterval = interval;
