@@ -62,9 +62,9 @@ namespace ScopeSim
         {
             string model = "SDS1202X-E";
             int channels = 2, visaPort = 5025, rawPort = 5026;
-            for (int i = 0; i + 1 < args.Length; i += 2)
+            for (int i = 0; i < args.Length; i += 2)
             {
-                switch (args[i])
+                switch (i + 1 < args.Length ? args[i] : "")
                 {
                     case "--model": model = args[i + 1]; break;
                     case "--channels": channels = int.Parse(args[i + 1]); break;
