@@ -212,14 +212,13 @@ namespace EasyScopeX.Scope
         }
 
         /// <summary>
-        /// When both commands target the same key and this one is a knob rotation, adds the next
-        /// command's step into this one, e.g. 1 and 1 become 2, so one command replaces two.
-        /// Otherwise it returns false and leaves this unchanged. Only this command's type is
-        /// checked.
+        /// When both commands are rotations of the same knob, adds the next command's step into
+        /// this one, e.g. 1 and 1 become 2, so one command replaces two. Otherwise it returns
+        /// false and leaves this unchanged, so a push is never folded into a turn.
         /// </summary>
         public bool Combine(VPanelCmdModel model)
         {
-            if(KeyId == model.KeyId && Type == VPanelActionType.KnobRotate)
+            if(KeyId == model.KeyId && Type == VPanelActionType.KnobRotate && model.Type == VPanelActionType.KnobRotate)
             {
                 Step += model.Step;
                 return true;
