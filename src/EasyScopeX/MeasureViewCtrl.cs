@@ -29,7 +29,6 @@ namespace EasyScopeX
             m_grid.RowHeadersVisible = false;
             m_grid.BackgroundColor = SystemColors.Window;
             m_grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-            m_grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             m_grid.Columns.Add("Channel", "Channel");
             Controls.Add(m_grid);
             // The handle is made here, on the UI thread, so that worker-thread updates can be
@@ -100,6 +99,7 @@ namespace EasyScopeX
                     m_grid.Rows[row].Cells[model.KeyList[i].ToString()].Value = model.ValueList[i];
                 }
             }
+            m_grid.AutoResizeColumns();
         }
     }
 }

@@ -129,8 +129,7 @@ namespace EasyScopeX
             foreach (ScopeViewModel model in modelList)
             {
                 string name = String.IsNullOrEmpty(model.ProductName) ? model.ScopeType.ToString() : model.ProductName;
-                TreeNode node = new TreeNode(name + " (" + model.Address + ") - "
-                    + (model.IsConnected ? "Connected" : "Disconnected"));
+                TreeNode node = new TreeNode(name + (model.IsConnected ? " [Connected] " : " [Disconnected] ") + model.Address);
                 node.Tag = model;
                 node.ContextMenuStrip = m_scopeMenu;
                 for (int i = 0; i < model.ChNum; i++)

@@ -197,9 +197,24 @@ namespace AxCWUIControlsLib
             Draw(e.Graphics);
         }
 
+        private float m_charWidth;
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            m_charWidth = 0f;
+            base.OnFontChanged(e);
+        }
+
+        /// <summary>
+        /// Tick, gap and Labels.Width characters plus one for the sign.
+        /// </summary>
         private int LabelColumnWidth(CWAxis axis)
         {
-            return TickLength + 2 + (int)(axis.Labels.Width * Font.Height * 0.55f);
+            if (m_charWidth <= 0f)
+            {
+                m_charWidth = TextRenderer.MeasureText("0000000000", Font).Width / 10f;
+            }
+            return TickLength + 2 + (int)((axis.Labels.Width + 1) * m_charWidth);
         }
 
         /// <summary>
@@ -230,6 +245,10 @@ namespace AxCWUIControlsLib
                     right += LabelColumnWidth(axis);
                 }
             }
+            // Room for half of an X label at each end.
+            int half = Axes.Item(1).Visible ? LabelColumnWidth(Axes.Item(1)) / 2 : 0;
+            left = Math.Max(left, half);
+            right = Math.Max(right, half);
             int top = Font.Height / 2 + 4;
             int bottom = Axes.Item(1).Visible ? Font.Height + TickLength + 6 : Gap;
             return new Rectangle(left, top, Math.Max(1, Width - left - right), Math.Max(1, Height - top - bottom));
@@ -346,13 +365,21 @@ namespace AxCWUIControlsLib
                 using (SolidBrush brush = new SolidBrush(LabelColor))
                 using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center })
                 {
+                    float lastRight = float.MinValue;
                     foreach (KeyValuePair<double, bool> t in TickValues(xAxis))
                     {
                         float px = MapX(xAxis, r, t.Key);
                         g.DrawLine(pen, px, r.Bottom, px, r.Bottom + (t.Value ? TickLength : TickLength / 2));
                         if (t.Value)
                         {
-                            g.DrawString(xAxis.Format(t.Key), Font, brush, px, r.Bottom + TickLength + 1, sf);
+                            // A label that would overlap the previous one is left out.
+                            string text = xAxis.Format(t.Key);
+                            float w = g.MeasureString(text, Font).Width;
+                            if (px - w / 2 > lastRight + 2)
+                            {
+                                g.DrawString(text, Font, brush, px, r.Bottom + TickLength + 1, sf);
+                                lastRight = px + w / 2;
+                            }
                         }
                     }
                 }

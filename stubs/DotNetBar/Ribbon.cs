@@ -64,6 +64,7 @@ namespace DevComponents.DotNetBar
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
             BackColor = s_stripColor;
+            ForeColor = SystemColors.ControlText;
             m_items = new SubItemsCollection(OnItemAdded, OnItemRemoved);
         }
 
@@ -251,6 +252,7 @@ namespace DevComponents.DotNetBar
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
             BackColor = Color.FromArgb(214, 230, 252);
+            ForeColor = SystemColors.ControlText;
             m_items = new SubItemsCollection(OnItemAdded, OnItemRemoved);
             m_flow = new FlowLayoutPanel();
             m_flow.AutoSize = true;
