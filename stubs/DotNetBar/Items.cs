@@ -9,17 +9,15 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     /// <summary>
-    /// An ordered list of items that tells its owner about every item added or removed.
+    /// An ordered list of items that tells its owner about every item added.
     /// </summary>
     public class SubItemsCollection : Collection<BaseItem>
     {
         private readonly Action<BaseItem> m_added;
-        private readonly Action<BaseItem> m_removed;
 
-        internal SubItemsCollection(Action<BaseItem> added, Action<BaseItem> removed)
+        internal SubItemsCollection(Action<BaseItem> added)
         {
             m_added = added;
-            m_removed = removed;
         }
 
         public void AddRange(BaseItem[] items)
@@ -34,21 +32,6 @@ namespace DevComponents.DotNetBar
         {
             base.InsertItem(index, item);
             m_added(item);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            BaseItem item = this[index];
-            base.RemoveItem(index);
-            m_removed(item);
-        }
-
-        protected override void ClearItems()
-        {
-            while (Count > 0)
-            {
-                RemoveItem(Count - 1);
-            }
         }
     }
 
@@ -68,7 +51,7 @@ namespace DevComponents.DotNetBar
 
         public BaseItem()
         {
-            m_subItems = new SubItemsCollection(OnSubItemAdded, OnSubItemRemoved);
+            m_subItems = new SubItemsCollection(OnSubItemAdded);
         }
 
         public string Name { get; set; }
@@ -192,14 +175,6 @@ namespace DevComponents.DotNetBar
             item.Owner = this;
         }
 
-        protected virtual void OnSubItemRemoved(BaseItem item)
-        {
-            item.Owner = null;
-            if (item.ItemControl != null && item.ItemControl.Parent != null)
-            {
-                item.ItemControl.Parent.Controls.Remove(item.ItemControl);
-            }
-        }
     }
 
     /// <summary>A push button.</summary>

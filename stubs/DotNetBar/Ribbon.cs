@@ -65,7 +65,7 @@ namespace DevComponents.DotNetBar
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
             BackColor = s_stripColor;
             ForeColor = SystemColors.ControlText;
-            m_items = new SubItemsCollection(OnItemAdded, OnItemRemoved);
+            m_items = new SubItemsCollection(OnItemAdded);
         }
 
         public SubItemsCollection Items
@@ -148,15 +148,6 @@ namespace DevComponents.DotNetBar
                 {
                     SelectedRibbonTabItem = tab;
                 }
-            }
-        }
-
-        private void OnItemRemoved(BaseItem item)
-        {
-            item.Owner = null;
-            if (item.ItemControl != null)
-            {
-                Controls.Remove(item.ItemControl);
             }
         }
 
@@ -253,7 +244,7 @@ namespace DevComponents.DotNetBar
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
             BackColor = Color.FromArgb(214, 230, 252);
             ForeColor = SystemColors.ControlText;
-            m_items = new SubItemsCollection(OnItemAdded, OnItemRemoved);
+            m_items = new SubItemsCollection(OnItemAdded);
             m_flow = new FlowLayoutPanel();
             m_flow.AutoSize = true;
             m_flow.AutoSizeMode = AutoSizeMode.GrowAndShrink;
@@ -319,16 +310,6 @@ namespace DevComponents.DotNetBar
                 SizeLargeButton(button);
             }
             m_flow.Controls.Add(c);
-        }
-
-        private void OnItemRemoved(BaseItem item)
-        {
-            item.Owner = null;
-            if (item.ItemControl != null)
-            {
-                m_flow.Controls.Remove(item.ItemControl);
-                m_largeButtons.Remove(item.ItemControl as Button);
-            }
         }
 
         private void SizeLargeButton(Button button)
