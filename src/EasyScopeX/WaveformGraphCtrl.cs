@@ -1611,6 +1611,7 @@ namespace EasyScopeX
             {
                 model.Clear();
             }
+            RaiseCursorsPosChangeEvent();
 
             WGraph.Refresh();
             
@@ -1927,7 +1928,7 @@ namespace EasyScopeX
                     
                     WGraph.Refresh();
 
-                    if (!m_chWaveList[(int)model.Channel].Enable)
+                    if (!m_chWaveList[(int)m_cursorChType].Enable)
                     {
                         SelectedCursorsCh = model.Channel;
                     }
@@ -2137,6 +2138,7 @@ namespace EasyScopeX
                         }
                     }
                 }
+                RaiseCursorsPosChangeEvent();
             }
             form.Close();
         }
@@ -2176,6 +2178,7 @@ namespace EasyScopeX
                 {
                     graph.ResetYAxis();
                 }
+                RaiseCursorsPosChangeEvent();
             }
         }
 

@@ -360,12 +360,9 @@ namespace DevComponents.DotNetBar
             get { return m_width; }
             set
             {
+                // The label keeps sizing its height to the text; a fixed width is a min and max.
                 m_width = value;
-                m_label.AutoSize = value <= 0;
-                if (value > 0)
-                {
-                    m_label.Width = value;
-                }
+                m_label.MinimumSize = m_label.MaximumSize = new Size(Math.Max(value, 0), 0);
             }
         }
 
