@@ -262,12 +262,11 @@ namespace EasyScopeX
             {
                 int start = historyCmdRTb.TextLength;
                 historyCmdRTb.AppendText(cmd);
-                if (!bSuccess)
-                {
-                    historyCmdRTb.SelectionStart = start;
-                    historyCmdRTb.SelectionLength = historyCmdRTb.TextLength - start;
-                    historyCmdRTb.SelectionColor = Color.Red;
-                }
+                // Appended text takes the color at the end of the box, so a success is colored
+                // too; otherwise every line after a failure stays red.
+                historyCmdRTb.SelectionStart = start;
+                historyCmdRTb.SelectionLength = historyCmdRTb.TextLength - start;
+                historyCmdRTb.SelectionColor = bSuccess ? historyCmdRTb.ForeColor : Color.Red;
                 historyCmdRTb.AppendText("\n");
                 historyCmdRTb.ScrollToCaret();
             }));

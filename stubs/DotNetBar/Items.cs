@@ -116,7 +116,8 @@ namespace DevComponents.DotNetBar
                 {
                     if (s_toolTip == null)
                     {
-                        s_toolTip = new ToolTip();
+                        // Shown even when the window isn't the active one, as ribbon tips are.
+                        s_toolTip = new ToolTip { ShowAlways = true };
                     }
                     s_toolTip.SetToolTip(m_control, value);
                 }
