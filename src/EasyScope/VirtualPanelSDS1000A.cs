@@ -1222,12 +1222,14 @@ namespace EasyScope
                 // screen area. The click handlers test the same rectangle.
                 Rectangle r = new Rectangle(labelScreen.Location.X, labelScreen.Location.Y, 600, 450);
                 g.DrawImage(bmp, r);
+                g.Dispose();
                 bmp.Dispose();
             }
             catch (Exception)
             {
-                // Runs on every paint, so a buffer that fails to decode brings up this message on
-                // each repaint.
+                // The flag is cleared first, so a buffer that fails to decode brings up this
+                // message once rather than on each repaint.
+                Bmpflag = false;
                 MessageBox.Show("Show BMP from device has problem,please check the device");
             }
         }
@@ -1666,7 +1668,11 @@ namespace EasyScope
             {
                 // Blocks the UI thread until the worker's current pass ends. That pass can include
                 // a 3000 ms read delay and the post-command sleeps.
-                refreshThread.Join();
+                while (!refreshThread.Join(100))
+                {
+                    // The event is shared, so another panel's worker may have taken the Set.
+                    ewh.Set();
+                }
                 refreshThread = null;
             }
         }
@@ -1730,13 +1736,12 @@ namespace EasyScope
                 string filename = saveFileDialog.FileName;
                 if ((myStream = saveFileDialog.OpenFile()) != null)
                 {
-                    // Writes the whole Bmpbuff array. Before any fetch that is buf_size bytes as
-                    // allocated in the constructor; Bmpflag is not checked.
-                    if (Bmpbuff.Length > 0)
+                    // Writes the whole Bmpbuff array, but only once a fetch has succeeded.
+                    if (Bmpflag && Bmpbuff.Length > 0)
                     {
                         myStream.Write(Bmpbuff, 0, Bmpbuff.Length);
-                        myStream.Close();
                     }
+                    myStream.Close();
                 }
             }
         }
