@@ -83,10 +83,10 @@ namespace EasyScope
         private Int32 buf_size = 0;
         private bool Bmpflag;
         /// <summary>
-        /// Static, so one event serves every instance of this form. As an AutoResetEvent, several
+        /// One event per instance of this form. As an AutoResetEvent, several
         /// Set calls made while nothing waits collapse into one wake-up.
         /// </summary>
-        private static EventWaitHandle ewh = new AutoResetEvent(false);
+        private EventWaitHandle ewh = new AutoResetEvent(false);
         private bool isRefreshing;
         private ConnectManager m_ConnectManager;
         private System.Threading.Thread refreshThread;
@@ -1160,9 +1160,11 @@ namespace EasyScope
                 Rectangle rect = new Rectangle(labelScreen.Location.X, labelScreen.Location.Y, 600, 450);
                 g.DrawImage(m_img, rect);
                 m_img.Dispose();
+                g.Dispose();
             }
             catch (Exception)
             {
+                Bmpflag = false;
                 MessageBox.Show("Show BMP from device has problem,please check the device");
                 return;
             }
@@ -1625,11 +1627,11 @@ namespace EasyScope
                 String strFileName = saveFileDialog1.FileName;
                 if ((myStream = saveFileDialog1.OpenFile()) != null)
                 {
-                    if (Bmpbuff.Length > 0)
+                    if (Bmpflag && Bmpbuff.Length > 0)
                     {
                         myStream.Write(Bmpbuff, 0, Bmpbuff.Length);
-                        myStream.Close();
                     }
+                    myStream.Close();
 
                 }
             }
