@@ -198,6 +198,7 @@ namespace EasyScope
 				// it fits beside the panels that start at x = 616.
 				DestRect = new Rectangle(p.X, labelScreen.Location.Y, 600, 450);
 				g.DrawImage(image,DestRect);
+				g.Dispose();
 				image.Dispose();
 			}
 		}
