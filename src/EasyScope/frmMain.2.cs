@@ -104,17 +104,19 @@ namespace EasyScope
             }
 
             // The device read runs off the UI thread so that the capture delay and transfer don't
-            // freeze the form. The button Enabled changes below still run on this worker thread.
+            // freeze the form. The button Enabled changes below are marshalled back to the UI thread.
+            progressBarManager.run();
             Thread myNewThread = new Thread(delegate() {
-                   progressBarManager.run();
                    reflesh_bmp();
                    progressBarManager.stop();
                    if (bSuccessfulRefreshBMP)
                    {
+                       this.Invoke((MethodInvoker)delegate {
                        btnCopyCapture.Enabled = true;
                        btnSaveCapture.Enabled = true;
                        btnPrintCapture.Enabled = true;
                        btnPrintPreviewCapture.Enabled = true;
+                       });
                    }
                });
             myNewThread.Start();
@@ -390,6 +392,8 @@ namespace EasyScope
                     textBoxX13.Text = Util.DataToSIStr((va + vap) / 2) + "V";
                     textBoxX12.Text = Util.DataToSIStr((va + vap) / 2) + "V";
                     textBoxX11.Text = "0.0v";
+                    cursorY3 = (va + vap) / 2;
+                    cursorY4 = (va + vap) / 2;
                     int indexch = paramCHselect.SelectedIndex;
                     Updata_measur(indexch + 1);
                     WGraph.TrackMode = CWGraphTrackModes.cwGTrackAllEvents;
@@ -470,6 +474,8 @@ namespace EasyScope
                 textBoxX13.Text = Util.DataToSIStr((va + vap) / 2) + "V";
                 textBoxX12.Text = Util.DataToSIStr((va + vap) / 2) + "V";
                 textBoxX11.Text = "0.0V";
+                cursorY3 = (va + vap) / 2;
+                cursorY4 = (va + vap) / 2;
 
                 WGraph.TrackMode = CWGraphTrackModes.cwGTrackAllEvents;
             }
@@ -514,10 +520,9 @@ namespace EasyScope
                     object x = WGraph.Cursors.Item(1).XPosition;
                     string px = x.ToString();
                     // The COM position arrives as an object, so it goes through its string form.
-                    // InvariantInfo expects a '.' decimal separator. That only matches ToString()
-                    // when the current culture also uses '.', so a comma-decimal locale can fail
-                    // to parse here.
-                    float fx = float.Parse(px, NumberFormatInfo.InvariantInfo);
+                    // It is parsed with the current culture, which is the culture ToString() used
+                    // to format it.
+                    float fx = float.Parse(px, NumberFormatInfo.CurrentInfo);
                     int nx = 0;
                     // Adding 0.5 before the cast rounds the cursor position to the nearest sample
                     // index for non-negative positions. Example: 12.6 becomes 13. A negative value
@@ -533,7 +538,7 @@ namespace EasyScope
 
                     object y = WGraph.Cursors.Item(1).YPosition;
                     string py = y.ToString();
-                    float fy = float.Parse(py, NumberFormatInfo.InvariantInfo);
+                    float fy = float.Parse(py, NumberFormatInfo.CurrentInfo);
 
                     cursorY3 = fy;
                     textBoxX13.Text = Util.DataToSIStr(fy) + "V";
@@ -545,14 +550,13 @@ namespace EasyScope
                 {
                     object x = WGraph.Cursors.Item(2).XPosition;
                     string px = x.ToString();
-                    float fx = float.Parse(px, NumberFormatInfo.InvariantInfo);
+                    float fx = float.Parse(px, NumberFormatInfo.CurrentInfo);
                     int nx = 0;
                     nx = (int)(fx + 0.5f);
                     cursorX2 = nx;
-                    // Dragging either cursor writes the point readout into textBoxX5/X6, so those
-                    // boxes show whichever cursor moved last.
-                    textBoxX5.Text = Util.DataToSIStr(swave.getPosTime(nx)) + "s";
-                    textBoxX6.Text = Util.DataToSIStr(swave.getWavedata(nx)) + "V";
+                    // Dragging cursor 2 writes its point readout into textBoxX7/X8.
+                    textBoxX7.Text = Util.DataToSIStr(swave.getPosTime(nx)) + "s";
+                    textBoxX8.Text = Util.DataToSIStr(swave.getWavedata(nx)) + "V";
 
                     textBoxX9.Text = Util.DataToSIStr(swave.getPosTime(cursorX2) - swave.getPosTime(cursorX1)) + "s";
                     textBoxX10.Text = Util.DataToSIStr(swave.getWavedata(cursorX2) - swave.getWavedata(cursorX1)) + "V";
@@ -560,7 +564,7 @@ namespace EasyScope
 
                     x = WGraph.Cursors.Item(2).YPosition;
                     px = x.ToString();
-                    fx = float.Parse(px, NumberFormatInfo.InvariantInfo);
+                    fx = float.Parse(px, NumberFormatInfo.CurrentInfo);
 
                     cursorY4 = fx;
                     textBoxX12.Text = Util.DataToSIStr(fx) + "V";
@@ -578,27 +582,27 @@ namespace EasyScope
         {
             object ox1 = WGraph.Axes.Item(1).Minimum;
             string sx1 = ox1.ToString();
-            float fx1 = float.Parse(sx1, NumberFormatInfo.InvariantInfo);
+            float fx1 = float.Parse(sx1, NumberFormatInfo.CurrentInfo);
             int nx1 = 0;
             nx1 = (int)(fx1 + 0.5f);
             xposzoommin = nx1;
 
             object ox2 = WGraph.Axes.Item(1).Maximum;
             string sx2 = ox2.ToString();
-            float fx2 = float.Parse(sx2, NumberFormatInfo.InvariantInfo);
+            float fx2 = float.Parse(sx2, NumberFormatInfo.CurrentInfo);
             int nx2 = 0;
             nx2 = (int)(fx2 + 0.5f);
             xposzoommax = nx2;
 
             object oy1 = WGraph.Axes.Item(2).Minimum;
             string sy1 = oy1.ToString();
-            float fy1 = float.Parse(sy1, NumberFormatInfo.InvariantInfo);
+            float fy1 = float.Parse(sy1, NumberFormatInfo.CurrentInfo);
 
             yposzoommin = fy1;
 
             object oy2 = WGraph.Axes.Item(2).Maximum;
             string sy2 = oy2.ToString();
-            float fy2 = float.Parse(sy2, NumberFormatInfo.InvariantInfo);
+            float fy2 = float.Parse(sy2, NumberFormatInfo.CurrentInfo);
 
             yposzoommax = fy2;
         }
@@ -728,6 +732,8 @@ namespace EasyScope
                 // from the unzoomed view.
                 xposzoommin = swave.screenFP;
                 xposzoommax = swave.screenLP;
+                yposzoommin = System.Convert.ToSingle(WGraph.Axes.Item(2).Minimum);
+                yposzoommax = System.Convert.ToSingle(WGraph.Axes.Item(2).Maximum);
 
                 VsliderItem.Enabled = false;
                 HsliderItem.Enabled = false;
