@@ -124,9 +124,11 @@ namespace EasyScope
             bool r_conn = scoptInstance.isconnected();
             if (r_conn != false)
             {
-                // This write's result is not checked, so a failed write still leads to a read that
-                // may time out or return an earlier reply.
-                scoptInstance.WriteStrCmd(cmd_str);
+                // A failed write returns an empty string without reading a reply.
+                if (scoptInstance.WriteStrCmd(cmd_str) == false)
+                {
+                    return "";
+                }
                 int status = scoptInstance.ReadStrFromDevice(out out_str);
                 if (status == -1)
                 {
@@ -242,13 +244,12 @@ namespace EasyScope
                 // to samples.
                 int mid_trigpos = (int)(mid - p_wave.htrig.Value*p_wave.samprate.Value);
                 // Searches outward from the expected index in both directions at once, up to 5000
-                // samples each way; fn - 3 and bn + 3 must stay inside the record, which the
-                // million-sample threshold makes likely only when the delay keeps the expected
-                // index well away from either end.
+                // samples each way; the search stops once fn - 3 or bn + 3 would leave the record.
                 for (int n = 0; n < 5000; n++)
                 {
                     fn = mid_trigpos - n;
                     bn = mid_trigpos + n;
+                    if (fn - 3 < 0 || bn + 3 >= p_wave.wavedata.Length) break;
 
                     //x轴下降沿
                     float wd0 = (p_wave.wavedata[fn] + p_wave.wavedata[fn - 1] + p_wave.wavedata[fn + 1]) / 3;
@@ -453,11 +454,10 @@ namespace EasyScope
                             bchRefresh[i + 1] = true;
                         }
                     }
-                    // The progress bar is stopped after every channel, not only after the last
-                    // one.
-                    progressBarManager.stop();
 
                 }
+                // The progress bar is stopped once, after the last channel.
+                progressBarManager.stop();
             });
             auto_refresh_waveform.Start();
 
@@ -733,8 +733,8 @@ namespace EasyScope
             bool connected = scoptInstance.isconnected();
             if (connected)
             {
-                // A three-second timeout applies to typed commands only, and is reset afterwards;
-                // an early return on a failed write skips the reset.
+                // A three-second timeout applies to typed commands only, and is reset afterwards,
+                // also when a write or read fails.
                 bool status = scoptInstance.SetTimeout(3000);
                 if (status == false) return;
                 if (cmdstr != "")
@@ -746,6 +746,7 @@ namespace EasyScope
                         status = scoptInstance.WriteStrCmd(cmdstr);
                         if (status == false)
                         {
+                            scoptInstance.ResetTimeout();
                             return;
                         }
                         if (checkBoxItem5.Checked == true)
@@ -753,6 +754,7 @@ namespace EasyScope
                             ret = scoptInstance.ReadStrFromDevice(out dataReceived);
                             if (ret == -1)
                             {
+                                scoptInstance.ResetTimeout();
                                 return;
                             }
                             cmdstr = cmdstr.ToUpper(); //转换为大写
@@ -776,6 +778,7 @@ namespace EasyScope
                             ret = scoptInstance.ReadStrFromDevice(out asciiString);
                             if (ret == -1)
                             {
+                                scoptInstance.ResetTimeout();
                                 return;
                             }
                             if ((cmdstr == "*IDN?") && (asciiString != ""))
@@ -826,7 +829,7 @@ namespace EasyScope
                                     {
                                         for (int j = 0; j < (16 - ncount); j++)
                                         {
-                                            richTextBox2.AppendText(string.Format("{0,-6}", "  "));
+                                            richTextBox2.AppendText(string.Format("{0,-4}", "  "));
                                         }
                                         richTextBox2.AppendText("      ");
                                         for (int j = 0; j < ncount; j++)
@@ -846,6 +849,7 @@ namespace EasyScope
                         status = scoptInstance.WriteStrCmd(cmdstr);
                         if (status == false)
                         {
+                            scoptInstance.ResetTimeout();
                             return;
                         }                        
                     }
