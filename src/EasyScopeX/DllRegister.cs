@@ -20,7 +20,9 @@ namespace EasyScopeX
                 };
                 proc.Start();
                 Thread.Sleep(500);
+                proc.Dispose();
             }
+            keyCLSID?.Close();
         }
     }
 }
