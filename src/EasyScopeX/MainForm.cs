@@ -576,6 +576,7 @@ namespace EasyScopeX
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         public bool EnableHorizontalZoom
@@ -747,6 +748,7 @@ namespace EasyScopeX
                         };
 
                     form.ShowDialog();
+                    form.Dispose();
                 }
                 else
                 {
