@@ -76,13 +76,13 @@ namespace EasyScopeX
                 //降频抽取
                 double sample_num = Scp.QuerySamplesNumber(ChType);
                 int down_sample_factor = 1;
-                // Halves the count by a growing factor until it is at most 3E+7. Example: 5E+7
-                // samples gives factor 2 and 2.5E+7; 1.3E+8 gives factor 2 then 4, leaving
+                // Halves the count and doubles the factor until the count is at most 3E+7. Example: 5E+7
+                // samples gives factor 2 and 2.5E+7; 1.3E+8 gives factor 2, 4 then 8, leaving
                 // 1.625E+7.
                 while (sample_num > 3E+7)
                 {
                     down_sample_factor *= 2;
-                    sample_num /= down_sample_factor;
+                    sample_num /= 2;
                 }
                 DownSampleFactor = down_sample_factor;
                 Scp.IO.Write("WFSU TYPE,1");
