@@ -14,6 +14,7 @@ namespace EasyScopeX
     {
         private Queue<ScopeTaskModel> m_taskQueue;
         private object m_queueLock = new object();
+        private object m_taskLock = new object();
         private Thread m_thread;
         private EventWaitHandle m_ewh = new AutoResetEvent(false);
         private ScpTaskStatus m_status;
@@ -161,7 +162,7 @@ namespace EasyScopeX
             // The worker runs one task at a time, so device I/O is never interleaved. It sleeps on
             // the auto-reset event while the queue is empty and wakes on SendTask,
             // RestartMainThread or Close.
-            while (IsRunning)
+            while (IsRunning && m_thread == Thread.CurrentThread)
             {
                 ScopeTaskModel model = null;
 
@@ -177,7 +178,10 @@ namespace EasyScopeX
                 {
                     try
                     {
-                        ExcuteTask(model);
+                        lock (m_taskLock)
+                        {
+                            ExcuteTask(model);
+                        }
                     }
                     catch (Exception e)
                     {
@@ -201,6 +205,8 @@ namespace EasyScopeX
                     m_ewh.WaitOne();
                 }
             }
+            // A signal this worker may have taken is passed on to the worker that replaced it.
+            m_ewh.Set();
         }
 
         /// <summary>
@@ -208,10 +214,13 @@ namespace EasyScopeX
         /// </summary>
         public void RestartMainThread()
         {
-            // IsRunning is set to true again right after, so an old worker that has not yet exited
-            // may see true and keep running alongside the new one.
+            // IsRunning is set to true again right after, so each worker also checks that it is
+            // still the current thread, and tasks never run at the same time.
             IsRunning = false;
-            m_taskQueue.Clear();
+            lock (m_queueLock)
+            {
+                m_taskQueue.Clear();
+            }
             m_ewh.Set();
             if (m_thread != null)
             {
@@ -230,7 +239,10 @@ namespace EasyScopeX
         public void Close()
         {
             IsRunning = false;
-            m_taskQueue.Clear();
+            lock (m_queueLock)
+            {
+                m_taskQueue.Clear();
+            }
             m_ewh.Set();
             TimerManager.GetInstance().Close();
             if (m_thread != null)
@@ -1004,63 +1016,68 @@ namespace EasyScopeX
 
             //开始保存
             FileStream fs = new FileStream(model.FilePath, FileMode.Create);
-            //保存头文件信息到CSV
-            model.SaveHeaderOfFramesCSV(ref fs);
-            for (int j = model.StartFrame; j <= model.EndFrame; j++)
+            try
             {
-                // IsSaving can be cleared from outside while this runs; the frame and channel
-                // loops both stop at the next check and keep what was already written.
-                if (!model.IsSaving)
+                //保存头文件信息到CSV
+                model.SaveHeaderOfFramesCSV(ref fs);
+                for (int j = model.StartFrame; j <= model.EndFrame; j++)
                 {
-                    break;
-                }
-                // At that frame it selects j - 1 and then raises Intensity by one step instead of
-                // selecting frame j directly. For example, with frame_num 100 and frames 98..100,
-                // frames 98 and 99 are selected directly and frame 100 is selected as FRAM 99 plus
-                // one step.
-                if (j == frameSplitSegmentOfSdsSeries)
-                {
-                    scp.WriteCmd(string.Format("FRAM {0:D}", j - 1));
-                    scp.ExcuteVKeyCmd(scp.GetVKey("Intensity").Increase());
-                }
-                else
-                    scp.WriteCmd(string.Format("FRAM {0:D}", j));
-                // The wait gives the device time to switch frames before the timestamp and channel
-                // data are read.
-                scp.IO.Delay(300);
-
-                for (int i = 0; i < 4; i++)
-                {
+                    // IsSaving can be cleared from outside while this runs; the frame and channel
+                    // loops both stop at the next check and keep what was already written.
                     if (!model.IsSaving)
                     {
                         break;
                     }
-                    if (model.ChFlaglist[i])
+                    // At that frame it selects j - 1 and then raises Intensity by one step instead of
+                    // selecting frame j directly. For example, with frame_num 100 and frames 98..100,
+                    // frames 98 and 99 are selected directly and frame 100 is selected as FRAM 99 plus
+                    // one step.
+                    if (j == frameSplitSegmentOfSdsSeries)
                     {
-                        var thBytes = scp.GetFrameTimeStampBytes();
+                        scp.WriteCmd(string.Format("FRAM {0:D}", j - 1));
+                        scp.ExcuteVKeyCmd(scp.GetVKey("Intensity").Increase());
+                    }
+                    else
+                        scp.WriteCmd(string.Format("FRAM {0:D}", j));
+                    // The wait gives the device time to switch frames before the timestamp and channel
+                    // data are read.
+                    scp.IO.Delay(300);
 
-                        var bs = scp.GetRawWaveformBytes((ScpCh)i);
+                    for (int i = 0; i < 4; i++)
+                    {
+                        if (!model.IsSaving)
+                        {
+                            break;
+                        }
+                        if (model.ChFlaglist[i])
+                        {
+                            var thBytes = scp.GetFrameTimeStampBytes();
 
-                        //获取时间戳
-                        FrameTimeStamp fts = new FrameTimeStamp();
-                        fts = (FrameTimeStamp)Util.BytesToStruct(thBytes, fts.GetType());
+                            var bs = scp.GetRawWaveformBytes((ScpCh)i);
 
-                        //将帧波形数据保存为csv格式
-                        var timestamp = string.Format("{0:D}:{1:D}:{2:D}:{3:D}", (int)fts.hour, (int)fts.minute, (int)fts.second, fts.millsecond);
-                        // The vertical value is divided by 1000 before it is passed to the CSV
-                        // writer.
-                        model.SaveAsignedFramesToCSV(ref fs, timestamp, ref bs, model.Header.vertical_fval[i] / 1000f);
+                            //获取时间戳
+                            FrameTimeStamp fts = new FrameTimeStamp();
+                            fts = (FrameTimeStamp)Util.BytesToStruct(thBytes, fts.GetType());
+
+                            //将帧波形数据保存为csv格式
+                            var timestamp = string.Format("{0:D}:{1:D}:{2:D}:{3:D}", (int)fts.hour, (int)fts.minute, (int)fts.second, fts.millsecond);
+                            // The vertical value is divided by 1000 before it is passed to the CSV
+                            // writer.
+                            model.SaveAsignedFramesToCSV(ref fs, timestamp, ref bs, model.Header.vertical_fval[i] / 1000f);
+                        }
                     }
                 }
             }
-            // The stream is closed only on this path; an exception thrown inside the loop leaves
-            // it to MainProc's handler without reaching this line.
-            fs.Close();
-            // StopSave is called only if the save was not stopped from outside, so it runs at most
-            // once on this path.
-            if (model.IsSaving)
+            finally
             {
-                model.StopSave();
+                // The stream is closed on every path, including an exception thrown inside the loop.
+                fs.Close();
+                // StopSave is called only if the save was not stopped from outside, so it runs at most
+                // once on this path.
+                if (model.IsSaving)
+                {
+                    model.StopSave();
+                }
             }
             Main.UpdateSaveFramesModel(model);
         }
