@@ -69,10 +69,16 @@ namespace EasyScopeX
             {
                 cmd = cmd.ToUpperInvariant() + "\n";
                 Session.Timeout = timeout;
-                Session.Write(cmd);
-                // Restores the stored default so later calls without a timeout don't keep this
-                // one.
-                ResetTimeOut();
+                try
+                {
+                    Session.Write(cmd);
+                }
+                finally
+                {
+                    // Restores the stored default so later calls without a timeout don't keep this
+                    // one.
+                    ResetTimeOut();
+                }
             }
             catch (Exception ex)
             {
@@ -99,8 +105,14 @@ namespace EasyScopeX
             try
             {
                 Session.Timeout = timeout;
-                Session.Write(bytes);
-                ResetTimeOut();
+                try
+                {
+                    Session.Write(bytes);
+                }
+                finally
+                {
+                    ResetTimeOut();
+                }
             }
             catch (Exception ex)
             {
@@ -130,8 +142,14 @@ namespace EasyScopeX
             try
             {
                 Session.Timeout = timeout;
-                result = Session.ReadString();
-                ResetTimeOut();
+                try
+                {
+                    result = Session.ReadString();
+                }
+                finally
+                {
+                    ResetTimeOut();
+                }
             }
             catch (Exception ex)
             {
@@ -175,8 +193,14 @@ namespace EasyScopeX
             try
             {
                 Session.Timeout = timeout;
-                result = Session.ReadByteArray(length);
-                ResetTimeOut();
+                try
+                {
+                    result = Session.ReadByteArray(length);
+                }
+                finally
+                {
+                    ResetTimeOut();
+                }
             }
             catch (Exception ex)
             {
@@ -210,9 +234,15 @@ namespace EasyScopeX
             {
                 cmd = cmd.ToUpperInvariant() + "\n";
                 Session.Timeout = timeout;
-                Session.Write(cmd);
-                result = Session.ReadString();
-                ResetTimeOut();
+                try
+                {
+                    Session.Write(cmd);
+                    result = Session.ReadString();
+                }
+                finally
+                {
+                    ResetTimeOut();
+                }
             }
             catch (Exception ex)
             {
