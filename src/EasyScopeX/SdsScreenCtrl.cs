@@ -395,8 +395,9 @@ namespace EasyScopeX
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    ExceptionHandler.DisplayException(ex.Message);
                 }
             }
         }
