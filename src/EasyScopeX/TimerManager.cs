@@ -31,6 +31,11 @@ namespace EasyScopeX
             {
                 m_timerDict.Add(name, new Timer());
             }
+            else
+            {
+                m_timerDict[name].Dispose();
+                m_timerDict[name] = new Timer();
+            }
 
             // Disables the timer first so a re-registered timer stays idle until StartTimer is
             // called.
@@ -39,8 +44,8 @@ namespace EasyScopeX
             // ArgumentException.
             m_timerDict[name].Interval = interval;
             m_timerDict[name].AutoReset = bAutoReset;
-            // Each call adds another handler without removing earlier ones, so registering the
-            // same name twice runs the action once per registration on each tick.
+            // Each call attaches its handler to a fresh timer, so registering the same name
+            // again replaces the earlier action and it runs once on each tick.
             m_timerDict[name].Elapsed += new ElapsedEventHandler((o, e) => 
             {
                 // Elapsed fires on a thread-pool thread, not the UI thread, so the action must
