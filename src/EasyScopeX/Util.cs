@@ -29,6 +29,7 @@ namespace EasyScopeX
         /// </summary>
         public readonly static Dictionary<string, double> UnitPrefixDict = new Dictionary<string, double>
         {
+            {"f",1e-15},
             {"p",1e-12},
             {"n",1e-9},
             {"u",1e-6},
