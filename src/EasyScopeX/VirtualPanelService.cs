@@ -469,8 +469,11 @@ namespace EasyScopeX
                         Trace.WriteLine(ex.Message);
                         // After a failure the pending and queued commands are dropped so later
                         // commands do not run against an unknown instrument state.
-                        m_tmpCmd = null;
-                        m_cmdQueue.Clear();
+                        lock (m_lock)
+                        {
+                            m_tmpCmd = null;
+                            m_cmdQueue.Clear();
+                        }
 
                         ExceptionHandler.DisplayException(cmd);
                     }
@@ -505,8 +508,11 @@ namespace EasyScopeX
             // The flag is cleared before the wake-up so the worker leaves its loop instead of
             // waiting again.
             IsRunning = false;
-            m_cmdQueue.Clear();
-            m_tmpCmd = null;
+            lock (m_lock)
+            {
+                m_cmdQueue.Clear();
+                m_tmpCmd = null;
+            }
             m_timer.Stop();
             
             m_ewh.Set();
