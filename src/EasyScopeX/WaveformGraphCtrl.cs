@@ -2034,7 +2034,10 @@ namespace EasyScopeX
                     using (Graphics graphics = Graphics.FromImage(image))
                     {
                         graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                        graphics.DrawImage(GetImage(), WGraph.DisplayRectangle);
+                        using (Image controlImage = GetImage())
+                        {
+                            graphics.DrawImage(controlImage, WGraph.DisplayRectangle);
+                        }
                         Clipboard.SetDataObject(image, true);
                     }
                 }
