@@ -87,8 +87,14 @@ namespace EasyScopeX
             {
                 cmd = cmd.ToUpperInvariant() + "\n";
                 Session.WriteTimeout = timeout;
-                Session.Write(cmd);
-                ResetTimeOut();
+                try
+                {
+                    Session.Write(cmd);
+                }
+                finally
+                {
+                    ResetTimeOut();
+                }
             }
             catch (Exception ex)
             {
@@ -113,8 +119,14 @@ namespace EasyScopeX
             try
             {
                 Session.WriteTimeout = timeout;
-                Session.Write(bytes, 0, bytes.Length);
-                ResetTimeOut();
+                try
+                {
+                    Session.Write(bytes, 0, bytes.Length);
+                }
+                finally
+                {
+                    ResetTimeOut();
+                }
             }
             catch (Exception ex)
             {
@@ -292,10 +304,16 @@ namespace EasyScopeX
                 // returns both to the default.
                 Session.WriteTimeout = timeout;
                 Session.ReadTimeout = timeout;
-                Session.Write(cmd);
-                this.Delay(500);
-                result = Session.ReadExisting();
-                ResetTimeOut();
+                try
+                {
+                    Session.Write(cmd);
+                    this.Delay(500);
+                    result = Session.ReadExisting();
+                }
+                finally
+                {
+                    ResetTimeOut();
+                }
                 if (result == "")
                 {
                     throw new SgltScpException("Query failed!");
