@@ -6,7 +6,7 @@ namespace EasyScopeX
 {
     public partial class MainForm : Office2007RibbonForm, IMainView
     {
-        // ✅ 1. 實作介面：指定顯示「採樣控制」這頁
+        // 實作介面：指定顯示「採樣控制」這頁
         public void ShowCaptureTab()
         {
             // Ribbon tab and page are always set as a pair so they stay in step.
@@ -14,14 +14,14 @@ namespace EasyScopeX
             mainTab.SelectedTab = captureTabPage;
         }
 
-        // ✅ 2. 實作介面：指定顯示「波形刷新控制」這頁
+        // 實作介面：指定顯示「波形刷新控制」這頁
         public void ShowRefreshWaveformTab()
         {
             mainRibbon.SelectedRibbonTabItem = waveformRibbonTabItem;
             mainTab.SelectedTab = waveformTabPage;
         }
 
-        // ✅ 3. 實作介面：指定顯示「連接示波器」這頁
+        // 實作介面：指定顯示「連接示波器」這頁
         public void ShowCfgTab()
         {
             mainRibbon.SelectedRibbonTabItem = scpCfgRibbonTabItem;
