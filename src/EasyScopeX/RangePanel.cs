@@ -158,7 +158,7 @@ namespace EasyScopeX
             // exceeds by at most a small tolerance (n/3 is integer division). For 20, k=1: n=3
             // gives 10, which is too far below, and n=4 gives 20. A value between entries, like
             // 30, stops at the next larger one, n=5 (50).
-            int n = 3 * (int)k;
+            int n = 3 * k;
             for (; n < 3 * k + 5; n++)
             {
                 //現在の差分

@@ -1479,8 +1479,7 @@ namespace EasyScopeX
         /// </summary>
         public Image GetImage()
         {
-            Image img = this.WGraph.ControlImage();
-            return img;
+            return this.WGraph.ControlImage();
         }
 
         /// <summary>
@@ -1539,7 +1538,7 @@ namespace EasyScopeX
                     // The ratio decides which side limits the fit. For a 563x269 image and 650x900
                     // margins, 563/650 ≈ 0.87 beats 269/900 ≈ 0.30, so the width becomes 650 and
                     // the height becomes 269*650/563 = 310 (integer division).
-                    if ((((float)img.Width) / ((float)e.MarginBounds.Width)) > (((float)img.Height) / ((float)e.MarginBounds.Height)))
+                    if ((float)img.Width / e.MarginBounds.Width > (float)img.Height / e.MarginBounds.Height)
                     {
                         destWidth = e.MarginBounds.Width;
                         destHeight = img.Height * e.MarginBounds.Width / img.Width;
