@@ -244,13 +244,13 @@ namespace EasyScopeX
                 int successCount = (int)(HorizontalDiv * SampleRate / 30 + 0.5);
                 for (int i = 1; i < search_range; i++)
                 {
-                    int nextIndex = trigPointIndex - i;
-                    int previousIndex = trigPointIndex + i;
-                    if (nextIndex >= 0
-                        && level_data == (sbyte)WaveData[nextIndex])
+                    int earlierIndex = trigPointIndex - i;
+                    int laterIndex = trigPointIndex + i;
+                    if (earlierIndex >= 0
+                        && level_data == (sbyte)WaveData[earlierIndex])
                     {
                         successCount--;
-                        if (IsTrigger(triggerSlope, nextIndex, searchRange))
+                        if (IsTrigger(triggerSlope, earlierIndex, searchRange))
                         {
                             // A match found at an earlier index means the trigger sample sits i
                             // samples before the assumed point, so the start time moves later by i
@@ -259,11 +259,11 @@ namespace EasyScopeX
                             break;
                         }
                     }
-                    if (previousIndex <= Count - 1
-                        && level_data == (sbyte)WaveData[previousIndex])
+                    if (laterIndex <= Count - 1
+                        && level_data == (sbyte)WaveData[laterIndex])
                     {
                         successCount--;
-                        if (IsTrigger(triggerSlope, previousIndex, searchRange))
+                        if (IsTrigger(triggerSlope, laterIndex, searchRange))
                         {
                             StartTime = StartTime - i * Interval;
                             break;

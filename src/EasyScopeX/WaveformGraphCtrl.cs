@@ -2060,24 +2060,24 @@ namespace EasyScopeX
                 System.IO.Stream stream = dialog.OpenFile();
                 if (stream != null)
                 {
-                    ImageFormat jpeg = ImageFormat.Bmp;
+                    ImageFormat format = ImageFormat.Bmp;
                     switch (dialog.FilterIndex)
                     {
                         case 1:
-                            jpeg = ImageFormat.Png;
+                            format = ImageFormat.Png;
                             break;
                         case 2:
-                            jpeg = ImageFormat.Bmp;
+                            format = ImageFormat.Bmp;
                             break;
                         case 3:
-                            jpeg = ImageFormat.Gif;
+                            format = ImageFormat.Gif;
                             break;
                         case 4:
-                            jpeg = ImageFormat.Jpeg;
+                            format = ImageFormat.Jpeg;
                             break;
 
                     }
-                    GetImage().Save(stream, jpeg);
+                    GetImage().Save(stream, format);
                     stream.Close();
                 }
             }
