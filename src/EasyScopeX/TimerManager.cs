@@ -27,15 +27,8 @@ namespace EasyScopeX
 
         public void RegisterTimer(TimerTaskEnum name, double interval, Action fun, bool bAutoReset)
         {
-            if(!m_timerDict.ContainsKey(name))
-            {
-                m_timerDict.Add(name, new Timer());
-            }
-            else
-            {
-                m_timerDict[name].Dispose();
-                m_timerDict[name] = new Timer();
-            }
+            CloseTimer(name);
+            m_timerDict.Add(name, new Timer());
 
             // Disables the timer first so a re-registered timer stays idle until StartTimer is
             // called.
