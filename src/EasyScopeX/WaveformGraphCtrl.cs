@@ -2077,7 +2077,10 @@ namespace EasyScopeX
                             break;
 
                     }
-                    GetImage().Save(stream, format);
+                    using (Image controlImage = GetImage())
+                    {
+                        controlImage.Save(stream, format);
+                    }
                     stream.Close();
                 }
             }
