@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -127,12 +128,12 @@ namespace EasyScopeX
                 {
                     double tmpTime = Model.GetTimeAt(saveIndex);
                     // Values keep at most six decimal places, while times use the default double
-                    // formatting.
-                    return tmpTime.ToString() + "," + Model.GetValueAt(saveIndex).ToString("0.######");
+                    // formatting; both use '.' whatever the culture, so the commas split columns.
+                    return tmpTime.ToString(CultureInfo.InvariantCulture) + "," + Model.GetValueAt(saveIndex).ToString("0.######", CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    return Model.GetValueAt(saveIndex).ToString("0.######");
+                    return Model.GetValueAt(saveIndex).ToString("0.######", CultureInfo.InvariantCulture);
                 }
             }
             else
@@ -155,7 +156,7 @@ namespace EasyScopeX
             int saveIndex = Start + i * Step;
             if (saveIndex <= End)
             {
-                return Model.GetTimeAt(saveIndex).ToString();
+                return Model.GetTimeAt(saveIndex).ToString(CultureInfo.InvariantCulture);
             }
             else
             {
@@ -168,7 +169,7 @@ namespace EasyScopeX
             int saveIndex = Start + i * Step;
             if (saveIndex <= End)
             {
-                return Model.GetValueAt(saveIndex).ToString();
+                return Model.GetValueAt(saveIndex).ToString(CultureInfo.InvariantCulture);
             }
             else
             {
