@@ -429,7 +429,7 @@ namespace EasyScope
             String ch;
 
             // The channels are fetched on a worker thread so the form stays responsive; the
-            // controls touched inside are updated from that thread.
+            // controls touched inside are updated through Invoke on the UI thread.
             System.Threading.Thread auto_refresh_waveform = new System.Threading.Thread(delegate()
             {
                 progressBarManager.run();
@@ -443,14 +443,14 @@ namespace EasyScope
                         ch = "C" + (i+1).ToString();
                         if (refresh_waveform(ch, i+1) == false)
                         {
-                            textBox1.AppendText("Warning: The " + ch + " can't ge record or has problem\n");
+                            this.Invoke((MethodInvoker)delegate { textBox1.AppendText("Warning: The " + ch + " can't ge record or has problem\n"); });
                             progressBarManager.stop();
                             return;
                         }
                         else
                         {
                             selectCHindex = i + 1;
-                            paramCHselect.SelectedIndex = selectCHindex - 1;
+                            this.Invoke((MethodInvoker)delegate { paramCHselect.SelectedIndex = selectCHindex - 1; });
                             bchRefresh[i + 1] = true;
                         }
                     }
@@ -487,11 +487,13 @@ namespace EasyScope
                     return;
                 }
                 selectCHindex = chIndex;               
+                this.Invoke((MethodInvoker)delegate {
                 paramCHselect.SelectedIndex = chIndex - 1;
                 bRefreshTrace = true;
                 bchRefresh[chIndex] = true;
                 AutoRefreshTrace.Enabled = true;
                 buttonItem22.Enabled = true;
+                });
             });
             refresh_waveform_.Start();
         }
@@ -589,6 +591,9 @@ namespace EasyScope
                 // the captured trace.
                 if (SetWaveProperites(chIndex, wave_data_size, wd_param) == false)
                     return false;
+                // The threads above call this off the UI thread, so the graph and controls are
+                // updated through Invoke.
+                this.Invoke((MethodInvoker)delegate {
                 SetShowWaveForm(ref waveformbuff, chIndex);
                 Updata_measur(chIndex);
                 updata_proprites(chIndex);
@@ -615,11 +620,12 @@ namespace EasyScope
                     TraceProt.Enabled = false;
                     paramCHselect.Enabled = false;
                 }
+                });
                 return true;
             }
             else
             {
-                {
+                this.Invoke((MethodInvoker)delegate {
                     CurscheckBox.Enabled = false;
                     buttonItem24.Enabled = false;
                     btnItemSaveFrames.Enabled = false;
@@ -632,7 +638,7 @@ namespace EasyScope
                     ResetZoom.Enabled = false;
                     ShowAll.Enabled = false;
                     TraceProt.Enabled = false;
-                }
+                });
                 return false;
             }
         }
